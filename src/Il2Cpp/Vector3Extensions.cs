@@ -3,7 +3,6 @@ using UnityEngine;
 namespace Il2Cpp;
 
 using Il2CppSystem;
-using Il2CppSystem.Runtime.CompilerServices;
 
 public static class Vector3Extensions
 {
