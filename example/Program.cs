@@ -15,3 +15,7 @@ Console.WriteLine($"shuffled: {string.Join(", ", cards)}");
 
 var position = new Vector3(1, 2, 3).With(y: 0).Add(x: 4).Turn(z: true);
 Console.WriteLine($"moved: ({position.x}, {position.y}, {position.z})");
+
+var defaultValue = new Il2CppSystem.Object();
+var attribute = new Il2CppCore.ResetOnBoardDieAttribute(defaultValue);
+Console.WriteLine($"reset-on-board-die default value given back: {attribute.DefaultValue == defaultValue}");

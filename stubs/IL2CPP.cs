@@ -13,12 +13,12 @@ namespace Il2CppInterop.Runtime
         // An object starts with its class handle and a monitor word.
         private static readonly int HeaderSize = 2 * IntPtr.Size;
 
-        private static readonly Class[] Classes =
+        private static readonly Class[] Classes = new Class[]
         {
             new("mscorlib.dll", "System", "Object"),
             new("UnityEngine.CoreModule.dll", "UnityEngine", "Material"),
             new("UnityEngine.CoreModule.dll", "UnityEngine", "MaterialPropertyBlock"),
-        };
+        }.Concat(CoreDll()).ToArray();
 
         /// <summary>
         /// A method's body gets the instance (zero for a static method) and the argument slots, and
@@ -67,7 +67,7 @@ namespace Il2CppInterop.Runtime
             public readonly IntPtr StaticData;
             public int Offset;
 
-            public Field(string name, int size, bool isReference, bool isStatic)
+            public Field(string name, int size, bool isReference = false, bool isStatic = false)
             {
                 (Name, Size, IsReference, IsStatic) = (name, size, isReference, isStatic);
                 if (isStatic) StaticData = (IntPtr)NativeMemory.AllocZeroed((nuint)size);

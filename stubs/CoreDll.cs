@@ -1,0 +1,47 @@
+// Stand-in for the game's compiled Core.dll: the stand-in runtime's table entries for the classes,
+// fields and methods that the proxies in src/ look up. The game's own data are not here, and what
+// they would fill stays blank.
+using System;
+
+namespace Il2CppInterop.Runtime
+{
+    public static unsafe partial class IL2CPP
+    {
+        private static Class[] CoreDll()
+        {
+            var monoScriptData = new Class("Core.dll", "", "MonoScriptData", new[]
+            {
+                new Field("FilePathsData", IntPtr.Size, isReference: true),
+                new Field("TypesData", IntPtr.Size, isReference: true),
+                new Field("TotalTypes", sizeof(int)),
+                new Field("TotalFiles", sizeof(int)),
+                new Field("IsEditorOnly", sizeof(bool)),
+            });
+            var defaultValue = new Field("<DefaultValue>k__BackingField", IntPtr.Size, isReference: true);
+
+            return new[]
+            {
+                new Class("Core.dll", "", "UnitySourceGeneratedAssemblyMonoScriptTypes_v1", methods: new[]
+                {
+                    // Get: a new MonoScriptData, boxed, with its fields blank.
+                    new Method(100663320, true, (_, _) => il2cpp_object_new(monoScriptData.Handle)),
+                    // .ctor
+                    new Method(100663321, false, (_, _) => IntPtr.Zero),
+                }, nested: new[] { monoScriptData }),
+                new Class("Core.dll", "Core", "ResetOnBoardDieAttribute", new[] { defaultValue }, new[]
+                {
+                    // get_DefaultValue
+                    new Method(100663414, false, (self, _) => *(IntPtr*)(self + defaultValue.Offset)),
+                    // .ctor()
+                    new Method(100663415, false, (_, _) => IntPtr.Zero),
+                    // .ctor(Object): the argument's slot holds the object pointer itself.
+                    new Method(100663416, false, (self, args) =>
+                    {
+                        il2cpp_gc_wbarrier_set_field(self, self + defaultValue.Offset, (IntPtr)args[0]);
+                        return IntPtr.Zero;
+                    }),
+                }),
+            };
+        }
+    }
+}

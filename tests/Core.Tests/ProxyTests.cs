@@ -1,0 +1,53 @@
+using System;
+using Il2Cpp;
+using Il2CppCore;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Xunit;
+using MonoScriptData = Il2Cpp.UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData;
+
+namespace Core.Tests;
+
+public class ProxyTests
+{
+    [Fact]
+    public void MonoScriptData_PropertiesRoundTripThroughNativeMemory()
+    {
+        Assert.NotEqual(IntPtr.Zero, new UnitySourceGeneratedAssemblyMonoScriptTypes_v1().Pointer);
+
+        var blank = UnitySourceGeneratedAssemblyMonoScriptTypes_v1.Get();
+        Assert.Null(blank.FilePathsData);
+        Assert.Null(blank.TypesData);
+
+        var paths = new Il2CppStructArray<byte>(new Il2CppSystem.Object().Pointer);
+        var types = new Il2CppStructArray<byte>(new Il2CppSystem.Object().Pointer);
+        var data = new MonoScriptData { FilePathsData = paths, TypesData = types, TotalTypes = 7, TotalFiles = 3, IsEditorOnly = true };
+
+        var again = new MonoScriptData(data.Pointer);
+        Assert.Same(paths, again.FilePathsData);
+        Assert.Same(types, again.TypesData);
+        Assert.Equal(7, again.TotalTypes);
+        Assert.Equal(3, again.TotalFiles);
+        Assert.True(again.IsEditorOnly);
+    }
+
+    [Fact]
+    public void ResetOnBoardDieAttribute_GivesBackItsDefaultValueOrNull()
+    {
+        var value = new Il2CppSystem.Object();
+        var attribute = new ResetOnBoardDieAttribute(value);
+
+        Assert.Same(value, attribute.DefaultValue);
+        Assert.Same(value, attribute._DefaultValue_k__BackingField);
+        Assert.Null(new ResetOnBoardDieAttribute().DefaultValue);
+
+        attribute._DefaultValue_k__BackingField = null;
+        Assert.Null(attribute.DefaultValue);
+    }
+
+    [Fact]
+    public void DefaultValue_OnAZeroPointerThrowsTheNativeException()
+    {
+        Assert.Throws<Il2CppException>(() => new ResetOnBoardDieAttribute(IntPtr.Zero).DefaultValue);
+    }
+}
