@@ -41,6 +41,12 @@ namespace Il2CppInterop.Runtime
                         return IntPtr.Zero;
                     }),
                 }),
+                new Class("Core.dll", "Core", "GameMaterial", new[]
+                {
+                    new Field("MaterialsDic", IntPtr.Size, isReference: true, isStatic: true),
+                    new Field("propBlock", IntPtr.Size, isReference: true, isStatic: true),
+                    new Field("UIHightLight", IntPtr.Size, isReference: true, isStatic: true),
+                }),
             };
         }
     }

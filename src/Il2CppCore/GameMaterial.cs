@@ -27,6 +27,19 @@ namespace Il2CppCore
         private static readonly IntPtr NativeMethodInfoPtr_SetBrightness_Public_Static_Void_Il2CppReferenceArray_1_SpriteRenderer_Single_0;
 
         /// <summary>
+        /// GameMaterial is a static class and cannot be a type argument, so its class pointer is kept
+        /// in a local rather than in the pointer store.
+        /// </summary>
+        static GameMaterial()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Core.dll", "Core", "GameMaterial");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeFieldInfoPtr_MaterialsDic = IL2CPP.GetIl2CppField(nativeClassPtr, "MaterialsDic");
+            NativeFieldInfoPtr_propBlock = IL2CPP.GetIl2CppField(nativeClassPtr, "propBlock");
+            NativeFieldInfoPtr_UIHightLight = IL2CPP.GetIl2CppField(nativeClassPtr, "UIHightLight");
+        }
+
+        /// <summary>
         /// Shared material lookup keyed by MaterialType; returns null when the native static field
         /// is unset.
         /// </summary>

@@ -3,6 +3,7 @@ using Il2Cpp;
 using Il2CppCore;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
 using Xunit;
 using MonoScriptData = Il2Cpp.UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData;
 
@@ -49,5 +50,31 @@ public class ProxyTests
     public void DefaultValue_OnAZeroPointerThrowsTheNativeException()
     {
         Assert.Throws<Il2CppException>(() => new ResetOnBoardDieAttribute(IntPtr.Zero).DefaultValue);
+    }
+
+    [Fact]
+    public void GameMaterial_HoldsWhatIsSetUntilCleared()
+    {
+        Assert.Null(GameMaterial.MaterialsDic);
+        Assert.Null(GameMaterial.propBlock);
+        Assert.Null(GameMaterial.UIHightLight);
+
+        var ice = new Material(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Material")));
+        var block = new MaterialPropertyBlock(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MaterialPropertyBlock")));
+        var materials = new Il2CppSystem.Collections.Generic.Dictionary<MaterialType, Material>();
+        materials.Add(MaterialType.Ice, ice);
+
+        GameMaterial.MaterialsDic = materials;
+        GameMaterial.propBlock = block;
+        GameMaterial.UIHightLight = ice;
+
+        Assert.Same(materials, GameMaterial.MaterialsDic);
+        foreach (var pair in GameMaterial.MaterialsDic) Assert.Equal((MaterialType.Ice, ice), (pair.Key, pair.Value));
+        Assert.Same(block, GameMaterial.propBlock);
+        Assert.Same(ice, GameMaterial.UIHightLight);
+
+        GameMaterial.UIHightLight = null;
+        Assert.Null(GameMaterial.UIHightLight);
+        Assert.Same(block, GameMaterial.propBlock);
     }
 }
