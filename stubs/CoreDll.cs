@@ -47,6 +47,16 @@ namespace Il2CppInterop.Runtime
                     new Field("propBlock", IntPtr.Size, isReference: true, isStatic: true),
                     new Field("UIHightLight", IntPtr.Size, isReference: true, isStatic: true),
                 }),
+                // The array-init blocks stay blank: their content is the game's.
+                new Class("Core.dll", "", "<PrivateImplementationDetails>", new[]
+                {
+                    new Field("91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6", 179, isStatic: true),
+                    new Field("AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C", 333, isStatic: true),
+                }, nested: new[]
+                {
+                    new Class("Core.dll", "", "__StaticArrayInitTypeSize=179"),
+                    new Class("Core.dll", "", "__StaticArrayInitTypeSize=333"),
+                }),
             };
         }
     }

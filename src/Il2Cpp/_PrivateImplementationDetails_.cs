@@ -52,10 +52,10 @@ namespace Il2Cpp
         }
 
         /// <summary>
-        /// The struct declares no fields; its size is not stated in managed code, so a copy into it
-        /// can carry none of the native bytes.
+        /// The struct declares no fields; its layout states the native block's size, so a copy into it
+        /// carries the whole block.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 179)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=179")]
         public struct ValueTypeNPrivateSealed0
         {
@@ -67,7 +67,7 @@ namespace Il2Cpp
             }
         }
 
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 333)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=333")]
         public struct ValueTypeNPrivateSealed1
         {

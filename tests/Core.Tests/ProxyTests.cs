@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Il2Cpp;
 using Il2CppCore;
 using Il2CppInterop.Runtime;
@@ -76,5 +77,21 @@ public class ProxyTests
         GameMaterial.UIHightLight = null;
         Assert.Null(GameMaterial.UIHightLight);
         Assert.Same(block, GameMaterial.propBlock);
+    }
+
+    [Fact]
+    public unsafe void PrivateImplementationDetails_CopiesTheWholeBlocks()
+    {
+        var details = IL2CPP.GetIl2CppClass("Core.dll", "", "<PrivateImplementationDetails>");
+        var small = Enumerable.Range(1, 179).Select(i => (byte)i).ToArray();
+        var large = Enumerable.Range(1, 333).Select(i => (byte)(i * 7)).ToArray();
+        fixed (byte* bytes = small) IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(details, "91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6"), bytes);
+        fixed (byte* bytes = large) IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(details, "AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C"), bytes);
+
+        var first = _PrivateImplementationDetails_._91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6;
+        var second = _PrivateImplementationDetails_.AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C;
+
+        Assert.Equal(small, new ReadOnlySpan<byte>(&first, sizeof(_PrivateImplementationDetails_.ValueTypeNPrivateSealed0)).ToArray());
+        Assert.Equal(large, new ReadOnlySpan<byte>(&second, sizeof(_PrivateImplementationDetails_.ValueTypeNPrivateSealed1)).ToArray());
     }
 }
