@@ -21,27 +21,23 @@ namespace Il2CppCore
             [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 9, XrefRangeStart = 0, XrefRangeEnd = 9)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr result = default(IntPtr);
                 // The invoke's return is the native object pointer; a thrown managed exception
-                // comes back through result instead, so it must be checked before the return value
+                // comes back through exception instead, so it must be checked before the return value
                 // is used.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ResetOnBoardDieAttribute.NativeMethodInfoPtr_get_DefaultValue_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out result);
-                Il2CppException.RaiseExceptionIfNecessary(result);
-                Il2CppSystem.Object value = default(Il2CppSystem.Object);
+                IntPtr valuePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultValue_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer means the native property held null; it is not passed to the
                 // pool.
-                if (!(intPtr != IntPtr.Zero))
+                if (valuePointer == IntPtr.Zero)
                 {
-                    value = null;
+                    return null;
                 }
                 else
                 {
                     // The pool hands back a managed wrapper for the native object, so callers get
                     // an Il2CppSystem.Object rather than a raw pointer.
-                    value = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Object>(valuePointer);
                 }
-                return value;
             }
         }
 
@@ -52,12 +48,12 @@ namespace Il2CppCore
             Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Core.dll", "Core", "ResetOnBoardDieAttribute");
             // Runs the native static constructor before any member is touched.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr);
-            ResetOnBoardDieAttribute.NativeFieldInfoPtr__DefaultValue_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr, "<DefaultValue>k__BackingField");
+            NativeFieldInfoPtr__DefaultValue_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr, "<DefaultValue>k__BackingField");
             // The three method handles are found by metadata token, so they hold only for the
             // Core.dll these tokens came from.
-            ResetOnBoardDieAttribute.NativeMethodInfoPtr_get_DefaultValue_Public_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr, 100663414);
-            ResetOnBoardDieAttribute.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr, 100663415);
-            ResetOnBoardDieAttribute.NativeMethodInfoPtr__ctor_Public_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr, 100663416);
+            NativeMethodInfoPtr_get_DefaultValue_Public_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr, 100663414);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr, 100663415);
+            NativeMethodInfoPtr__ctor_Public_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr, 100663416);
         }
 
         [CallerCount(0)]
@@ -65,9 +61,8 @@ namespace Il2CppCore
         public unsafe ResetOnBoardDieAttribute()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr))
         {
-            IntPtr result = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ResetOnBoardDieAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out result);
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(22)]
@@ -75,15 +70,13 @@ namespace Il2CppCore
         public unsafe ResetOnBoardDieAttribute(Il2CppSystem.Object defaultValue)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResetOnBoardDieAttribute>.NativeClassPtr))
         {
-            IntPtr result = default(IntPtr);
             // Native invoke takes an array of argument pointers; one slot holds the default value.
-            IntPtr* obj = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // Unlike the NotNull form used for this, a null default value is allowed here and is
             // passed as a zero pointer.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(defaultValue);
-            *obj = intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResetOnBoardDieAttribute.NativeMethodInfoPtr__ctor_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out result);
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(defaultValue);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -99,25 +92,23 @@ namespace Il2CppCore
             get
             {
                 // Field address is the object base plus the field offset reported by the runtime.
-                IntPtr a = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ResetOnBoardDieAttribute.NativeFieldInfoPtr__DefaultValue_k__BackingField));
-                IntPtr a2 = *(nint*)(void*)a;
-                Il2CppSystem.Object result = default(Il2CppSystem.Object);
-                if (!(a2 != IntPtr.Zero))
+                IntPtr fieldPointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DefaultValue_k__BackingField));
+                IntPtr valuePointer = *(IntPtr*)fieldPointer;
+                if (valuePointer == IntPtr.Zero)
                 {
-	                result = null;
+                    return null;
                 }
                 else
                 {
-	                result = Il2CppObjectPool.Get<Il2CppSystem.Object>(a2);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Object>(valuePointer);
                 }
-                return result;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier so the collector sees the new
                 // reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ResetOnBoardDieAttribute.NativeFieldInfoPtr__DefaultValue_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DefaultValue_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
