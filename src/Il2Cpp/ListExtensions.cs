@@ -34,13 +34,13 @@ public static class ListExtensions
     
     public static T GetRandomAndRemove<T>(this List<T> list)
     {
-        var random = list.GetRandom();
+        var item = list.GetRandom();
         
         // Remove drops the first equal item, which may sit at a different index than the one drawn
         // when duplicates exist.
-        list.Remove(random);
+        list.Remove(item);
 
-        return random;
+        return item;
     }
 
     /// <summary>
