@@ -51,7 +51,7 @@ namespace Il2CppCore
                   __result;
                 // The static field value is copied into a local pointer, and zero maps to null
                 // below.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaterialsDic, (IntPtr*)&__result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaterialsDic, &__result);
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<MaterialType, global::UnityEngine.Material>>(__result);
             }
             // Assigning null stores a zero pointer into the native static field, clearing it for
@@ -69,7 +69,7 @@ namespace Il2CppCore
             {
                 IntPtr 
                   __result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_propBlock, (IntPtr*)&__result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_propBlock, &__result);
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.MaterialPropertyBlock>(__result);
             }
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_propBlock, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -85,7 +85,7 @@ namespace Il2CppCore
             {
                 IntPtr 
                   __result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UIHightLight, (IntPtr*)&__result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UIHightLight, &__result);
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.Material>(__result);
             }
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UIHightLight, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
