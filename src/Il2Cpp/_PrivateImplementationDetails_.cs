@@ -15,24 +15,24 @@ namespace Il2Cpp
 
         private static readonly IntPtr NativeFieldInfoPtr_AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C;
 
-        public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 _91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6
+        public static unsafe ValueTypeNPrivateSealed0 _91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6
         {
             get
             {
-                _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 result = default(_PrivateImplementationDetails_.ValueTypeNPrivateSealed0);
+                ValueTypeNPrivateSealed0 result = default;
                 // The whole static block is copied into a local struct, so the caller gets a
                 // snapshot rather than a live view.
-                IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6, &result);
                 return result;
             }
         }
 
-        public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C
+        public static unsafe ValueTypeNPrivateSealed1 AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C
         {
             get
             {
-                _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 result = default(_PrivateImplementationDetails_.ValueTypeNPrivateSealed1);
-                IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C, (void*)(&result));
+                ValueTypeNPrivateSealed1 result = default;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C, &result);
                 return result;
             }
         }
@@ -42,8 +42,8 @@ namespace Il2Cpp
             // This class sits in the global namespace of Core.dll, hence the empty namespace
             // argument.
             Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Core.dll", "", "<PrivateImplementationDetails>");
-            _PrivateImplementationDetails_.NativeFieldInfoPtr__91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6");
-            _PrivateImplementationDetails_.NativeFieldInfoPtr_AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C");
+            NativeFieldInfoPtr__91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "91484719DDF24550303163ED96AB7111E5B95E138FB1787D94BF0553A41B1AB6");
+            NativeFieldInfoPtr_AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "AF9CF236F63837CB9EC9A9F21C67E2C6B1BEEEB751D2129287F68388EC2F846C");
         }
 
         public _PrivateImplementationDetails_(IntPtr pointer)
@@ -63,7 +63,7 @@ namespace Il2Cpp
             {
                 // Nested lookup depends on the outer class pointer, so the outer type's static
                 // constructor must have already run.
-                Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=179");
+                Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=179");
             }
         }
 
@@ -73,7 +73,7 @@ namespace Il2Cpp
         {
             static ValueTypeNPrivateSealed1()
             {
-                Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=333");
+                Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=333");
             }
         }
     }
